@@ -34,7 +34,7 @@ public class StorePage : MonoBehaviour {
     void MouseClicked(Vector3 pos)
     {
         if (closeBtn.GetScreenRect().Contains(pos)) {
-           
+            LoadMenu();
         }
 
        
