@@ -62,10 +62,10 @@ public class StorePage : MonoBehaviour {
 			// rescaled to the real one. For example, with ScreenWidth 1024, x 512 and a 2048 wide
 			// screen, DivideX is 2 and the new x is 1024. A zero field gives an infinite divisor
 			// and stays 0.
-			DivideX = ScreenWidth / (float)tex.pixelInset.x;
-			DivideY = ScreenHeight / (float)tex.pixelInset.y; 
-			DivideWidth = ScreenWidth / (float)tex.pixelInset.width;
-			DivideHeight = ScreenHeight / (float)tex.pixelInset.height;
+			DivideX = ScreenWidth / tex.pixelInset.x;
+			DivideY = ScreenHeight / tex.pixelInset.y; 
+			DivideWidth = ScreenWidth / tex.pixelInset.width;
+			DivideHeight = ScreenHeight / tex.pixelInset.height;
 			
 			tex.pixelInset = new Rect( (Screen.width / DivideX), (Screen.height / DivideY)
 			                          , (Screen.width / DivideWidth), (Screen.height / DivideHeight));
